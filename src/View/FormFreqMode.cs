@@ -118,9 +118,9 @@ namespace DRAVERIX.View
             TryToBingdingControl(cbB_VFOA_StepFreq, "SelectedIndex", bufData.VfoA, "CbB_StepFreq", 0);
             TryToBingdingControl(tB_VFOA_OffsetFreq, "Text", bufData.VfoA, "TB_OffsetFreq", "0.0000");
             // Runs the Leave validation on the loaded value so it is normalised and the band combo
-            // is set. The band combo was bound above, so the index written here reaches VfoA. An
-            // empty or rejected loaded value is replaced by the last value recorded on Enter, and
-            // a rejected one also shows the error box.
+            // is set. The band combo is hidden and its binding never writes back, so the handler
+            // also sets the index in VfoA. An empty or rejected loaded value is replaced by the
+            // last value recorded on Enter, and a rejected one also shows the error box.
             tB_VFO_RxFreq_Leave(tB_VFOA_RxFreq, null);
             #endregion
             #region VFO_B
@@ -317,9 +317,9 @@ namespace DRAVERIX.View
                 int freqBand = Convert.ToDouble(tb.Text, CultureInfo.InvariantCulture) < 300 ? 0 : 1;
                 //跟随频段
                 if (tb.Name.Equals("tB_VFOA_RxFreq"))
-                    this.cbB_VFOA_FreqBand.SelectedIndex = freqBand;
+                    this.cbB_VFOA_FreqBand.SelectedIndex = bufData.VfoA.CbB_FreqBand = freqBand;
                 if (tb.Name.Equals("tB_VFOB_RxFreq"))
-                    this.cbB_VFOB_FreqBand.SelectedIndex = freqBand;
+                    this.cbB_VFOB_FreqBand.SelectedIndex = bufData.VfoB.CbB_FreqBand = freqBand;
             }
             else if (stu == FreqHelper.EnumFreqStatus.FreqOutRange)
             {
@@ -420,8 +420,8 @@ namespace DRAVERIX.View
                 cb.Text = Math.Round(val, 1).ToString("0.0");
                 if (!String.Equals(tsq, cbB_VFO_RxTxQT_StrOld))
                 {
-                    if (cb.Name.Equals("cbB_VFOA_RxQT")) cbB_VFOA_TxQT.Text = tsq;
-                    if (cb.Name.Equals("cbB_VFOB_RxQT")) cbB_VFOB_TxQT.Text = tsq;
+                    if (cb.Name.Equals("cbB_VFOA_RxQT")) cbB_VFOA_TxQT.Text = cb.Text;
+                    if (cb.Name.Equals("cbB_VFOB_RxQT")) cbB_VFOB_TxQT.Text = cb.Text;
                 }
             }
             else
