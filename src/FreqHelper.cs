@@ -34,7 +34,7 @@ namespace DRAVERIX
         /// </summary>
         public static EnumFreqStatus CheckFreqFormatRange(string freq, decimal min, bool minIncluded, decimal max, bool maxIncluded)
         {
-            if (freq == null || !Regex.IsMatch(freq, @"^\d+(\.\d+)?$"))
+            if (!Regex.IsMatch(freq, @"^[0-9]+(\.[0-9]+)?$"))
                 return EnumFreqStatus.FreqFormatError;
             decimal val = decimal.Parse(freq, CultureInfo.InvariantCulture);
             if ((minIncluded ? val < min : val <= min) || (maxIncluded ? val > max : val >= max))

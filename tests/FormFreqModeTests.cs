@@ -83,5 +83,16 @@ namespace DRAVERIX.Tests
                 Assert.Equal("88.5", main.FreqModeData.VfoA.CbB_TxQT);
             }
         }
+
+        [Fact]
+        public void OffsetIsSnappedToTheHalfKilohertz()
+        {
+            using (FormMain main = new FormMain())
+            {
+                FormFreqMode form = Open<FormFreqMode>(main, "Frequency mode");
+                Type(form, Find<TextBox>(form, "tB_VFOA_OffsetFreq"), "1.2347");
+                Assert.Equal("1.2345", main.FreqModeData.VfoA.TB_OffsetFreq);
+            }
+        }
     }
 }

@@ -50,15 +50,15 @@ namespace DRAVERIX.View
         private void menu_FreqMode_Click(object sender, EventArgs e)
         {
             if (formFreqMode == null)
-                formFreqMode = new FormFreqMode(freqModeData);
-            formFreqMode.Show(this);
+                formFreqMode = new FormFreqMode(freqModeData) { Owner = this };
+            formFreqMode.Show();
         }
 
         private void menu_FunConfig_Click(object sender, EventArgs e)
         {
             if (formFunConfig == null)
-                formFunConfig = new FormFunConfig(funConfigData);
-            formFunConfig.Show(this);
+                formFunConfig = new FormFunConfig(funConfigData) { Owner = this };
+            formFunConfig.Show();
         }
 
         private void menu_ImportChirpCsv_Click(object sender, EventArgs e)
