@@ -71,7 +71,8 @@ namespace DRAVERIX
 
         private string[] arrayZoneName = new[] {
             "ZoneOne", "ZoneTwo", "ZoneThree", "ZoneFour", "ZoneFive",
-            "ZoneSix", "ZoneSeven", "ZoneEight", "ZoneNine", "ZoneTen" };
+            "ZoneSix", "ZoneSeven", "ZoneEight", "ZoneNine", "ZoneTen",
+            "ZoneEleven", "ZoneTwelve", "ZoneThirteen", "ZoneFourteen", "ZoneFifteen" };
 
         public Channel[] ChannelList { get => channelList; set => channelList = value; }
         public string[] ArrayZoneName { get => arrayZoneName; set => arrayZoneName = value; }

@@ -226,11 +226,14 @@ namespace DRAVERIX
                     else if (qtFlag == "TSQL")
                     {
                         rxQT = QtTables.CtcTable.Contains(rxCTCSS) ? rxCTCSS : "OFF";
-                        txQT = "OFF";
+                        // TSQL uses cToneFreq both ways.
+                        txQT = rxQT;
                     }
                     else if (qtFlag == "DTCS")
                     {
-                        rxQT = "OFF";
+                        // DTCS uses DtcsCode both ways, with the receive polarity on receive.
+                        rxQT = txDCS.Substring(0, 4) + dtcsPolarity.Substring(1, 1);
+                        rxQT = QtTables.DcsTable.Contains(rxQT) ? rxQT : "OFF";
                         txQT = QtTables.DcsTable.Contains(txDCS) ? txDCS : "OFF";
                     }
                     else

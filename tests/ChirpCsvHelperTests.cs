@@ -39,16 +39,17 @@ namespace DRAVERIX.Tests
         }
 
         [Theory]
-        [InlineData("Tone", "88.5", "023", "NN", "88.5")]
-        [InlineData("Tone", "88.6", "023", "NN", "OFF")]
-        [InlineData("DTCS", "88.5", "023", "RN", "D023I")]
-        [InlineData("DTCS", "88.5", "024", "NN", "OFF")]
-        public void TransmitToneMustBeInTheTable(string tone, string rToneFreq, string dtcsCode, string dtcsPolarity, string txQT)
+        [InlineData("Tone", "88.5", "023", "NN", "88.5", "OFF")]
+        [InlineData("Tone", "88.6", "023", "NN", "OFF", "OFF")]
+        [InlineData("TSQL", "67.0", "023", "NN", "88.5", "88.5")]
+        [InlineData("DTCS", "88.5", "023", "RN", "D023I", "D023N")]
+        [InlineData("DTCS", "88.5", "024", "NN", "OFF", "OFF")]
+        public void TonesMustBeInTheTable(string tone, string rToneFreq, string dtcsCode, string dtcsPolarity, string txQT, string rxQT)
         {
             Channel channel = ChirpCsvHelper.ParseFromChirpCsvLine(Row("145.500000", tone: tone,
                 rToneFreq: rToneFreq, dtcsCode: dtcsCode, dtcsPolarity: dtcsPolarity));
             Assert.Equal(txQT, channel.TxQT);
-            Assert.Equal("OFF", channel.RxQT);
+            Assert.Equal(rxQT, channel.RxQT);
         }
     }
 }

@@ -61,5 +61,14 @@ namespace DRAVERIX.Tests
             }
             File.Delete(path);
         }
+
+        [Fact]
+        public void AllFifteenZoneNamesHaveASlot()
+        {
+            ChannelData data = new ChannelData();
+            data.ZoneName15 = "Hills";
+            Assert.Equal("ZoneEleven", data.ZoneName11);
+            Assert.Equal("Hills", data.ArrayZoneName[14]);
+        }
     }
 }
