@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using DRAVERIX.View;
@@ -74,13 +75,38 @@ namespace DRAVERIX.Tests
         [Fact]
         public void NonStandardRxToneSetsTxToneToNormalisedText()
         {
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            // A culture with a decimal comma must not reach the tone text.
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                using (FormMain main = new FormMain())
+                {
+                    FormFreqMode form = Open<FormFreqMode>(main, "Frequency mode");
+                    Type(form, Find<ComboBox>(form, "cbB_VFOA_RxQT"), "88.50");
+                    Assert.Equal("88.5", Find<ComboBox>(form, "cbB_VFOA_TxQT").Text);
+                    Assert.Equal("88.5", main.FreqModeData.VfoA.CbB_RxQT);
+                    Assert.Equal("88.5", main.FreqModeData.VfoA.CbB_TxQT);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
+        public void LoadDataKeepsAnEmptyFrequencyOfTheNewData()
+        {
             using (FormMain main = new FormMain())
             {
                 FormFreqMode form = Open<FormFreqMode>(main, "Frequency mode");
-                Type(form, Find<ComboBox>(form, "cbB_VFOA_RxQT"), "88.50");
-                Assert.Equal("88.5", Find<ComboBox>(form, "cbB_VFOA_TxQT").Text);
-                Assert.Equal("88.5", main.FreqModeData.VfoA.CbB_RxQT);
-                Assert.Equal("88.5", main.FreqModeData.VfoA.CbB_TxQT);
+                Find<TextBox>(form, "tB_VFOB_RxFreq").Focus();
+                Application.DoEvents();
+                FreqModeData other = new FreqModeData();
+                other.VfoA.TB_RxFreq = "";
+                form.LoadData(other);
+                Assert.Equal("", other.VfoA.TB_RxFreq);
             }
         }
 

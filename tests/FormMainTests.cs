@@ -1,4 +1,6 @@
+using System.ComponentModel;
 using System.IO;
+using System.Windows.Forms;
 using DRAVERIX.View;
 using Xunit;
 
@@ -60,6 +62,19 @@ namespace DRAVERIX.Tests
                 }
             }
             File.Delete(path);
+        }
+
+        [Fact]
+        public void OpenWindowsDoNotCancelTheExit()
+        {
+            using (FormMain main = new FormMain())
+            {
+                FormFreqModeTests.Open<FormFreqMode>(main, "Frequency mode");
+                FormFreqModeTests.Open<FormFunConfig>(main, "Function settings");
+                CancelEventArgs exit = new CancelEventArgs();
+                Application.Exit(exit);
+                Assert.False(exit.Cancel);
+            }
         }
 
         [Fact]

@@ -119,8 +119,9 @@ namespace DRAVERIX.View
             TryToBingdingControl(tB_VFOA_OffsetFreq, "Text", bufData.VfoA, "TB_OffsetFreq", "0.0000");
             // Runs the Leave validation on the loaded value so it is normalised and the band combo
             // is set. The band combo is hidden and its binding never writes back, so the handler
-            // also sets the index in VfoA. An empty or rejected loaded value is replaced by the
-            // last value recorded on Enter, and a rejected one also shows the error box.
+            // also sets the index in VfoA. Enter runs first, so an empty or rejected loaded value
+            // is kept as it is, and a rejected one also shows the error box.
+            tB_VFO_RxFreq_Enter(tB_VFOA_RxFreq, null);
             tB_VFO_RxFreq_Leave(tB_VFOA_RxFreq, null);
             #endregion
             #region VFO_B
@@ -138,6 +139,7 @@ namespace DRAVERIX.View
             TryToBingdingControl(cbB_VFOB_FreqBand, "SelectedIndex", bufData.VfoB, "CbB_FreqBand", 0);
             TryToBingdingControl(cbB_VFOB_StepFreq, "SelectedIndex", bufData.VfoB, "CbB_StepFreq", 0);
             TryToBingdingControl(tB_VFOB_OffsetFreq, "Text", bufData.VfoB, "TB_OffsetFreq", "0.0000");
+            tB_VFO_RxFreq_Enter(tB_VFOB_RxFreq, null);
             tB_VFO_RxFreq_Leave(tB_VFOB_RxFreq, null);
             #endregion
         }
@@ -417,7 +419,7 @@ namespace DRAVERIX.View
             else if (Double.TryParse(tsq, NumberStyles.Float, CultureInfo.InvariantCulture, out val)
                 && 60 <= val && val <= 260)//非标模拟亚音频
             {
-                cb.Text = Math.Round(val, 1).ToString("0.0");
+                cb.Text = Math.Round(val, 1).ToString("0.0", CultureInfo.InvariantCulture);
                 if (!String.Equals(tsq, cbB_VFO_RxTxQT_StrOld))
                 {
                     if (cb.Name.Equals("cbB_VFOA_RxQT")) cbB_VFOA_TxQT.Text = cb.Text;
@@ -515,11 +517,14 @@ namespace DRAVERIX.View
         #endregion
 
         /// <summary>
-        /// Cancelling keeps this instance and its bindings alive for reuse. Load fires only on the
-        /// first Show, so the tone lists below are filled once.
+        /// Cancelling a user close keeps this instance and its bindings alive for reuse. Load fires
+        /// only on the first Show, so the tone lists below are filled once. Any other close, such
+        /// as the owner closing or the application exiting, goes through.
         /// </summary>
         private void FormFreqMode_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             this.Hide();
             e.Cancel = true;
         }

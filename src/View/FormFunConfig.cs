@@ -117,11 +117,13 @@ namespace DRAVERIX.View
         }
 
         /// <summary>
-        /// Cancelling the close keeps this instance and its bindings for the next Show. A user
-        /// close never disposes it.
+        /// Cancelling a user close keeps this instance and its bindings for the next Show. Any
+        /// other close, such as the owner closing or the application exiting, goes through.
         /// </summary>
         private void FormFunConfig_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing)
+                return;
             this.Hide();
             e.Cancel = true;
         }
