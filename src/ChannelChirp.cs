@@ -118,7 +118,7 @@ namespace DRAVERIX
                         fields[4].Trim(),
                         System.Globalization.NumberStyles.Float,
                         System.Globalization.NumberFormatInfo.InvariantInfo, out double r
-                        ) ? r : (double)0;
+                        ) ? r : 0;
 
                     // 计算发射频率
                     var offsetStr = offsetFreq.ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture);
@@ -197,7 +197,7 @@ namespace DRAVERIX
                     fields[7].Trim().ToUpper(),
                     System.Globalization.NumberStyles.Any,
                     System.Globalization.NumberFormatInfo.InvariantInfo, out double RxCTCSS
-                    ) ? RxCTCSS : (double)0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                    ) ? RxCTCSS : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
 
                     // Codes are zero-padded and cut to three digits. For example, "23" with
                     // polarity "NI" gives "D023I", and "1234" gives "D123".
@@ -207,7 +207,7 @@ namespace DRAVERIX
                     fields[6].Trim().ToUpper(),
                     System.Globalization.NumberStyles.Any,
                     System.Globalization.NumberFormatInfo.InvariantInfo, out double TxCTCSS
-                    ) ? TxCTCSS : (double)0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                    ) ? TxCTCSS : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
 
                     var txDCS = "D" + (int.TryParse(fields[8].Trim().ToUpper(), out int _TxDCS) ? _TxDCS : 0).ToString().PadLeft(3, '0').Substring(0, 3) + dtcsPolarity.Substring(0, 1);
 
@@ -411,7 +411,6 @@ namespace DRAVERIX
                     {
                         if (txMatch.Groups["DCS"].Success)
                         {
-                            string _DCS = txMatch.Groups["DCS"].Value;
                             string _dcode = txMatch.Groups["dcode"].Value;
                             string _dflag = txMatch.Groups["dflag"].Value;
                             string dcode = (int.TryParse(_dcode, out int code) ? code : 0).ToString().PadLeft(3, '0').Substring(0, 3);
@@ -427,7 +426,7 @@ namespace DRAVERIX
                         else if (txMatch.Groups["CTC"].Success)
                         {
                             string ctc = txMatch.Groups["CTC"].Value;
-                            string newval = (double.TryParse(ctc, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out double _ctc) ? _ctc : (double)0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                            string newval = (double.TryParse(ctc, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out double _ctc) ? _ctc : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
                             chirpCrossMode = chirpCrossMode.Replace("TxTone", "Tone");
                             chirpRToneFreq = newval;
                             chirpDtcsCode = "023";
@@ -435,7 +434,6 @@ namespace DRAVERIX
                         }
                         else
                         {
-                            string off = txMatch.Groups["OFF"].Value;
                             // OFF drops the placeholder, leaving e.g. "->Tone".
                             chirpCrossMode = chirpCrossMode.Replace("TxTone", "");
                             chirpRToneFreq = "67.0";
@@ -460,7 +458,6 @@ namespace DRAVERIX
                     {
                         if (rxMatch.Groups["DCS"].Success)
                         {
-                            string _DCS = rxMatch.Groups["DCS"].Value;
                             string _dcode = rxMatch.Groups["dcode"].Value;
                             string _dflag = rxMatch.Groups["dflag"].Value;
                             string dcode = (int.TryParse(_dcode, out int code) ? code : 0).ToString().PadLeft(3, '0').Substring(0, 3);
@@ -473,7 +470,7 @@ namespace DRAVERIX
                         else if (rxMatch.Groups["CTC"].Success)
                         {
                             string ctc = rxMatch.Groups["CTC"].Value;
-                            string newval = (double.TryParse(ctc, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out double _ctc) ? _ctc : (double)0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                            string newval = (double.TryParse(ctc, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out double _ctc) ? _ctc : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
                             chirpCrossMode = chirpCrossMode.Replace("RxTone", "Tone");
                             chirpCToneFreq = newval;
                             chirpRxDtcsCode = "023";
@@ -482,7 +479,6 @@ namespace DRAVERIX
                         else
                         {
 
-                            string off = rxMatch.Groups["OFF"].Value;
                             chirpCrossMode = chirpCrossMode.Replace("RxTone", "");
                             chirpCToneFreq = "67.0";
                             chirpRxDtcsCode = "023";
@@ -503,7 +499,7 @@ namespace DRAVERIX
 
                     // Removing the arrow leaves the two-letter transmit/receive form the import
                     // expects, e.g. "N->R" becomes "NR".
-                    chirpDtcsPolarity = chirpDtcsPolarity = chirpDtcsPolarity.Replace("->", "");
+                    chirpDtcsPolarity = chirpDtcsPolarity.Replace("->", "");
                     chirpCrossMode = (chirpCrossMode != "->") ? chirpCrossMode : "Tone->Tone";
 
                     chirpChannel.Tone = chirpTone;
@@ -526,8 +522,7 @@ namespace DRAVERIX
                     chirpChannel.Mode = mode;
 
                     // Tuning step is not stored on Channel, so a fixed value is written.
-                    var tStep = "5.00";
-                    chirpChannel.TStep = tStep;
+                    chirpChannel.TStep = "5.00";
 
                     //扫描允许
                     var skip = "";
@@ -545,20 +540,15 @@ namespace DRAVERIX
 
                     chirpChannel.Power = power;
 
-                    var comment = "";
-                    chirpChannel.Comment = comment;
+                    chirpChannel.Comment = "";
 
-                    var urCall = "";
-                    chirpChannel.UrCall = urCall;
+                    chirpChannel.UrCall = "";
 
-                    var rpt1Call = "";
-                    chirpChannel.Rpt1Call = rpt1Call;
+                    chirpChannel.Rpt1Call = "";
 
-                    var rpt2Call = "";
-                    chirpChannel.Rpt2Call = rpt2Call;
+                    chirpChannel.Rpt2Call = "";
 
-                    var dvCode = "";
-                    chirpChannel.DvCode = dvCode;
+                    chirpChannel.DvCode = "";
 
                     // Joining with " | " and splitting again trims every field. The order must
                     // match the header.
@@ -572,9 +562,7 @@ namespace DRAVERIX
 
                     var chirpCsvLines = chirpCsvLine?.Split(new[] { " | " }, StringSplitOptions.None).Select(l => l.Trim()).ToArray() ?? new string[0];
 
-                    var chirpCsvLine2 = string.Join(",", chirpCsvLines);
-
-                    return chirpCsvLine2;
+                    return string.Join(",", chirpCsvLines);
                 }
                 else
                 {
