@@ -196,20 +196,20 @@ namespace DRAVERIX
                     var rxCTCSS = (double.TryParse(
                     fields[7].Trim().ToUpper(),
                     System.Globalization.NumberStyles.Any,
-                    System.Globalization.NumberFormatInfo.InvariantInfo, out double RxCTCSS
-                    ) ? RxCTCSS : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                    System.Globalization.NumberFormatInfo.InvariantInfo, out double rxCtcssValue
+                    ) ? rxCtcssValue : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
 
                     // Codes are zero-padded and cut to three digits. For example, "23" with
                     // polarity "NI" gives "D023I", and "1234" gives "D123".
-                    var rxDCS = "D" + (int.TryParse(fields[10].Trim().ToUpper(), out int _RxDCS) ? _RxDCS : 0).ToString().PadLeft(3, '0').Substring(0, 3) + dtcsPolarity.Substring(1, 1);
+                    var rxDCS = "D" + (int.TryParse(fields[10].Trim().ToUpper(), out int rxDcsValue) ? rxDcsValue : 0).ToString().PadLeft(3, '0').Substring(0, 3) + dtcsPolarity.Substring(1, 1);
 
                     var txCTCSS = (double.TryParse(
                     fields[6].Trim().ToUpper(),
                     System.Globalization.NumberStyles.Any,
-                    System.Globalization.NumberFormatInfo.InvariantInfo, out double TxCTCSS
-                    ) ? TxCTCSS : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
+                    System.Globalization.NumberFormatInfo.InvariantInfo, out double txCtcssValue
+                    ) ? txCtcssValue : 0).ToString("0.0", System.Globalization.CultureInfo.InvariantCulture);
 
-                    var txDCS = "D" + (int.TryParse(fields[8].Trim().ToUpper(), out int _TxDCS) ? _TxDCS : 0).ToString().PadLeft(3, '0').Substring(0, 3) + dtcsPolarity.Substring(0, 1);
+                    var txDCS = "D" + (int.TryParse(fields[8].Trim().ToUpper(), out int txDcsValue) ? txDcsValue : 0).ToString().PadLeft(3, '0').Substring(0, 3) + dtcsPolarity.Substring(0, 1);
 
                     if (qtFlag == "")
                     {
@@ -286,14 +286,14 @@ namespace DRAVERIX
                     // Names are limited to 12 width units, counting U+4E00..U+9FFF characters as 2
                     // and others as 1. The character that crosses the limit is dropped, e.g. seven
                     // such characters keep six.
-                    int charC = 0, chrcount = 0;
+                    int width = 0, charCount = 0;
                     foreach (var chr in _name)
                     {
-                        charC += (chr >= 0x4e00 && chr <= 0x9fff) ? 2 : 1;
-                        chrcount++;
-                        if (charC > 12)
+                        width += (chr >= 0x4e00 && chr <= 0x9fff) ? 2 : 1;
+                        charCount++;
+                        if (width > 12)
                         {
-                            _name = _name.Substring(0, chrcount - 1);
+                            _name = _name.Substring(0, charCount - 1);
                             break;
                         }
                     }
@@ -323,7 +323,7 @@ namespace DRAVERIX
                 var frequency = "";
 
                 // CHIRP locations are 1-based, so index 0 exports as "1".
-                var id1 = indexChannel + 1;
+                var locationNumber = indexChannel + 1;
 
                 var rxFreq = channel?.RxFreq?.Trim() ?? "";
 
@@ -335,9 +335,9 @@ namespace DRAVERIX
                     enumFreqStatus = FreqHelper.CheckFreqFormatRange(rxFreq,
                         FreqHelper.minFreqPart2, true,
                         FreqHelper.maxFreqPart2, false);
-                if (id1 >= 1 && enumFreqStatus == FreqHelper.EnumFreqStatus.FreqOk)
+                if (locationNumber >= 1 && enumFreqStatus == FreqHelper.EnumFreqStatus.FreqOk)
                 {
-                    id = Convert.ToString(id1, System.Globalization.CultureInfo.InvariantCulture);
+                    id = Convert.ToString(locationNumber, System.Globalization.CultureInfo.InvariantCulture);
                     chirpChannel.Location = id;
 
                     rxFreq = FreqHelper.AdjustFreq(rxFreq, 10);
@@ -346,21 +346,21 @@ namespace DRAVERIX
                     chirpChannel.Frequency = frequency;
 
                     var name = "";
-                    var n = channel?.ChName?.Trim() ?? "";
-                    int charC = 0, chrcount = 0;
+                    var chName = channel?.ChName?.Trim() ?? "";
+                    int width = 0, charCount = 0;
                     // Same 12-unit width rule as the import, so exported names read back
                     // unchanged.
-                    foreach (var chr in n)
+                    foreach (var chr in chName)
                     {
-                        charC += (chr >= 0x4e00 && chr <= 0x9fff) ? 2 : 1;
-                        chrcount++;
-                        if (charC > 12)
+                        width += (chr >= 0x4e00 && chr <= 0x9fff) ? 2 : 1;
+                        charCount++;
+                        if (width > 12)
                         {
-                            n = n.Substring(0, chrcount - 1);
+                            chName = chName.Substring(0, charCount - 1);
                             break;
                         }
                     }
-                    name = n;
+                    name = chName;
                     chirpChannel.Name = name;
 
 
@@ -369,23 +369,23 @@ namespace DRAVERIX
                     var offset = "0";
                     // An invalid or empty transmit frequency is replaced by "0.00000" so the
                     // conversion below gets a number, and it is later emitted as an empty offset.
-                    var txRxFreq = channel?.TxFreq?.Trim() ?? "";
-                    txRxFreq = (FreqHelper.CheckFreqFormatRange(txRxFreq,
+                    var txFreq = channel?.TxFreq?.Trim() ?? "";
+                    txFreq = (FreqHelper.CheckFreqFormatRange(txFreq,
                     FreqHelper.minFreqPart1, true,
                     FreqHelper.maxFreqPart1, false) != FreqHelper.EnumFreqStatus.FreqOk
                     &&
-                    FreqHelper.CheckFreqFormatRange(txRxFreq,
+                    FreqHelper.CheckFreqFormatRange(txFreq,
                     FreqHelper.minFreqPart2, true,
                     FreqHelper.maxFreqPart2, false) != FreqHelper.EnumFreqStatus.FreqOk) ?
-                    "0.00000" : txRxFreq;
-                    txRxFreq = FreqHelper.AdjustFreq(txRxFreq, 10);
-                    txRxFreq = (Math.Round(Convert.ToDouble(txRxFreq, System.Globalization.CultureInfo.InvariantCulture), 5)).ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture);
-                    txRxFreq = txRxFreq != "0.00000" ? txRxFreq : "";
+                    "0.00000" : txFreq;
+                    txFreq = FreqHelper.AdjustFreq(txFreq, 10);
+                    txFreq = (Math.Round(Convert.ToDouble(txFreq, System.Globalization.CultureInfo.InvariantCulture), 5)).ToString("0.00000", System.Globalization.CultureInfo.InvariantCulture);
+                    txFreq = txFreq != "0.00000" ? txFreq : "";
 
                     // Export always uses split with the absolute transmit frequency, which the
                     // import's SPLIT branch reads back after upper-casing.
                     duplex = "split";
-                    offset = txRxFreq;
+                    offset = txFreq;
 
                     chirpChannel.Duplex = duplex;
                     chirpChannel.Offset = offset;
@@ -402,11 +402,11 @@ namespace DRAVERIX
                     var chirpCrossMode = "TxTone->RxTone";
 
                     //使用正则式匹配发射亚音
-                    var txReg = new Regex(@"^(?<OFF>OFF)|(?<CTC>\d{2,3}\.\d)|(?<DCS>D(?<dcode>\d{3})(?<dflag>[NI]))$");
+                    var toneReg = new Regex(@"^(?<OFF>OFF)|(?<CTC>\d{2,3}\.\d)|(?<DCS>D(?<dcode>\d{3})(?<dflag>[NI]))$");
                     var txTone = channel?.TxQT?.ToUpper().Trim() ?? "OFF";
                     // Text the pattern rejects is treated as OFF before matching.
-                    txTone = txReg.IsMatch(txTone) ? txTone : "OFF";
-                    var txMatch = txReg.Match(txTone);
+                    txTone = toneReg.IsMatch(txTone) ? txTone : "OFF";
+                    var txMatch = toneReg.Match(txTone);
                     if (txMatch.Success)
                     {
                         if (txMatch.Groups["DCS"].Success)
@@ -452,8 +452,8 @@ namespace DRAVERIX
 
                     //使用正则式匹配接收亚音
                     var rxTone = channel?.RxQT?.ToUpper().Trim() ?? "OFF";
-                    rxTone = txReg.IsMatch(rxTone) ? rxTone : "OFF";
-                    var rxMatch = txReg.Match(rxTone);
+                    rxTone = toneReg.IsMatch(rxTone) ? rxTone : "OFF";
+                    var rxMatch = toneReg.Match(rxTone);
                     if (rxMatch.Success)
                     {
                         if (rxMatch.Groups["DCS"].Success)
@@ -514,10 +514,10 @@ namespace DRAVERIX
                     var bandWide = channel?.BandWide ?? 0;
                     // "W" or "N" is joined with "FM" or "AM". Stripping W gives "FM", "AM", "NFM"
                     // or "NAM", the four modes the import accepts.
-                    var bandWide1 = (bandWide == 0 ? "WIDE" : "NARROW").Substring(0, 1);
+                    var bandWideLetter = (bandWide == 0 ? "WIDE" : "NARROW").Substring(0, 1);
                     var rxModulation = channel?.RxModulation ?? 0;
-                    var rxModulation1 = rxModulation == 0 ? "FM" : "AM";
-                    mode = bandWide1 + rxModulation1;
+                    var rxModulationName = rxModulation == 0 ? "FM" : "AM";
+                    mode = bandWideLetter + rxModulationName;
                     mode = mode.Replace("W", "");
                     chirpChannel.Mode = mode;
 
@@ -527,9 +527,9 @@ namespace DRAVERIX
                     //扫描允许
                     var skip = "";
                     var scanAdd = channel?.ScanAdd ?? 0;
-                    var scanAdd1 = scanAdd == 0 ? "DELETE" : "ADD";
+                    var scanState = scanAdd == 0 ? "DELETE" : "ADD";
                     // Only ScanAdd 0 produces "S". Any other value leaves the channel scanned.
-                    skip = scanAdd1 == "DELETE" ? "S" : "";
+                    skip = scanState == "DELETE" ? "S" : "";
                     chirpChannel.Skip = skip;
 
                     var power = "8.0W";

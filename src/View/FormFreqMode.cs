@@ -356,8 +356,8 @@ namespace DRAVERIX.View
         //进入时记录频率数值
         private void cbB_VFO_RxTxQT_Enter(object sender, EventArgs e)
         {
-            ComboBox tb = (ComboBox)sender;
-            this.cbB_VFO_RxTxQT_StrOld = tb.Text;
+            ComboBox cb = (ComboBox)sender;
+            this.cbB_VFO_RxTxQT_StrOld = cb.Text;
         }
         //只允许输入字母、数字、小数点，enter离开焦点
         private void cbB_VFO_RxTxQT_KeyPress(object sender, KeyPressEventArgs e)
@@ -518,7 +518,7 @@ namespace DRAVERIX.View
 
         /// <summary>
         /// Cancelling a user close keeps this instance and its bindings alive for reuse. Load fires
-        /// only on the first Show, so the tone lists below are filled once. Any other close, such
+        /// only on the first Show, so the tone lists are filled once. Any other close, such
         /// as the owner closing or the application exiting, goes through.
         /// </summary>
         private void FormFreqMode_FormClosing(object sender, FormClosingEventArgs e)
