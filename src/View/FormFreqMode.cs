@@ -16,7 +16,7 @@ namespace DRAVERIX.View
     public class FormFreqMode : Form
     {
         /// <summary>
-        /// InitializeComponent must run first. The controls then taken over the screen positions of
+        /// InitializeComponent must run first. The controls then take over the screen positions of
         /// the hidden unsupported ones, so no gaps are left.
         /// </summary>
         public FormFreqMode(FreqModeData data)
@@ -103,20 +103,20 @@ namespace DRAVERIX.View
             #region VFO_A
             // The last argument is the value written into the data when its stored value cannot be
             // bound.
-            TryToBingdingControl(tB_VFOA_RxFreq, "Text", bufData.VfoA, "TB_RxFreq", "400.12500");
-            TryToBingdingControl(cbB_VFOA_RxQT, "Text", bufData.VfoA, "CbB_RxQT", "OFF");
-            TryToBingdingControl(cbB_VFOA_TxQT, "Text", bufData.VfoA, "CbB_TxQT", "OFF");
-            TryToBingdingControl(cbB_VFOA_OffsetDir, "SelectedIndex", bufData.VfoA, "CbB_OffsetDir", 0);
-            TryToBingdingControl(cbB_VFOA_SignallingGroup, "SelectedIndex", bufData.VfoA, "CbB_SignallingGroup", 0);
-            TryToBingdingControl(cbB_VFOA_TxPower, "SelectedIndex", bufData.VfoA, "CbB_TxPower", 0);
-            TryToBingdingControl(cbB_VFOA_Scram, "SelectedIndex", bufData.VfoA, "CbB_Scram", 0);
-            TryToBingdingControl(cbB_VFOA_BandWide, "SelectedIndex", bufData.VfoA, "CbB_BandWide", 0);
+            TryToBindingControl(tB_VFOA_RxFreq, "Text", bufData.VfoA, "TB_RxFreq", "400.12500");
+            TryToBindingControl(cbB_VFOA_RxQT, "Text", bufData.VfoA, "CbB_RxQT", "OFF");
+            TryToBindingControl(cbB_VFOA_TxQT, "Text", bufData.VfoA, "CbB_TxQT", "OFF");
+            TryToBindingControl(cbB_VFOA_OffsetDir, "SelectedIndex", bufData.VfoA, "CbB_OffsetDir", 0);
+            TryToBindingControl(cbB_VFOA_SignallingGroup, "SelectedIndex", bufData.VfoA, "CbB_SignallingGroup", 0);
+            TryToBindingControl(cbB_VFOA_TxPower, "SelectedIndex", bufData.VfoA, "CbB_TxPower", 0);
+            TryToBindingControl(cbB_VFOA_Scram, "SelectedIndex", bufData.VfoA, "CbB_Scram", 0);
+            TryToBindingControl(cbB_VFOA_BandWide, "SelectedIndex", bufData.VfoA, "CbB_BandWide", 0);
             //不支持的功能
-            TryToBingdingControl(cbB_VFOA_Encrypt, "SelectedIndex", bufData.VfoA, "CbB_Encrypt", 0);
-            TryToBingdingControl(cbB_VFOA_RxModulation, "SelectedIndex", bufData.VfoA, "CbB_RxModulation", 0);
-            TryToBingdingControl(cbB_VFOA_FreqBand, "SelectedIndex", bufData.VfoA, "CbB_FreqBand", 0);
-            TryToBingdingControl(cbB_VFOA_StepFreq, "SelectedIndex", bufData.VfoA, "CbB_StepFreq", 0);
-            TryToBingdingControl(tB_VFOA_OffsetFreq, "Text", bufData.VfoA, "TB_OffsetFreq", "0.0000");
+            TryToBindingControl(cbB_VFOA_Encrypt, "SelectedIndex", bufData.VfoA, "CbB_Encrypt", 0);
+            TryToBindingControl(cbB_VFOA_RxModulation, "SelectedIndex", bufData.VfoA, "CbB_RxModulation", 0);
+            TryToBindingControl(cbB_VFOA_FreqBand, "SelectedIndex", bufData.VfoA, "CbB_FreqBand", 0);
+            TryToBindingControl(cbB_VFOA_StepFreq, "SelectedIndex", bufData.VfoA, "CbB_StepFreq", 0);
+            TryToBindingControl(tB_VFOA_OffsetFreq, "Text", bufData.VfoA, "TB_OffsetFreq", "0.0000");
             // Runs the Leave validation on the loaded value so it is normalised and the band combo
             // is set. The band combo is hidden and its binding never writes back, so the handler
             // also sets the index in VfoA. Enter runs first, so an empty or rejected loaded value
@@ -125,20 +125,20 @@ namespace DRAVERIX.View
             tB_VFO_RxFreq_Leave(tB_VFOA_RxFreq, null);
             #endregion
             #region VFO_B
-            TryToBingdingControl(tB_VFOB_RxFreq, "Text", bufData.VfoB, "TB_RxFreq", "400.12500");
-            TryToBingdingControl(cbB_VFOB_RxQT, "Text", bufData.VfoB, "CbB_RxQT", "OFF");
-            TryToBingdingControl(cbB_VFOB_TxQT, "Text", bufData.VfoB, "CbB_TxQT", "OFF");
-            TryToBingdingControl(cbB_VFOB_OffsetDir, "SelectedIndex", bufData.VfoB, "CbB_OffsetDir", 0);
-            TryToBingdingControl(cbB_VFOB_SignallingGroup, "SelectedIndex", bufData.VfoB, "CbB_SignallingGroup", 0);
-            TryToBingdingControl(cbB_VFOB_TxPower, "SelectedIndex", bufData.VfoB, "CbB_TxPower", 0);
-            TryToBingdingControl(cbB_VFOB_Scram, "SelectedIndex", bufData.VfoB, "CbB_Scram", 0);
-            TryToBingdingControl(cbB_VFOB_BandWide, "SelectedIndex", bufData.VfoB, "CbB_BandWide", 0);
+            TryToBindingControl(tB_VFOB_RxFreq, "Text", bufData.VfoB, "TB_RxFreq", "400.12500");
+            TryToBindingControl(cbB_VFOB_RxQT, "Text", bufData.VfoB, "CbB_RxQT", "OFF");
+            TryToBindingControl(cbB_VFOB_TxQT, "Text", bufData.VfoB, "CbB_TxQT", "OFF");
+            TryToBindingControl(cbB_VFOB_OffsetDir, "SelectedIndex", bufData.VfoB, "CbB_OffsetDir", 0);
+            TryToBindingControl(cbB_VFOB_SignallingGroup, "SelectedIndex", bufData.VfoB, "CbB_SignallingGroup", 0);
+            TryToBindingControl(cbB_VFOB_TxPower, "SelectedIndex", bufData.VfoB, "CbB_TxPower", 0);
+            TryToBindingControl(cbB_VFOB_Scram, "SelectedIndex", bufData.VfoB, "CbB_Scram", 0);
+            TryToBindingControl(cbB_VFOB_BandWide, "SelectedIndex", bufData.VfoB, "CbB_BandWide", 0);
             //不支持的功能
-            TryToBingdingControl(cbB_VFOB_Encrypt, "SelectedIndex", bufData.VfoB, "CbB_Encrypt", 0);
-            TryToBingdingControl(cbB_VFOB_RxModulation, "SelectedIndex", bufData.VfoB, "CbB_RxModulation", 0);
-            TryToBingdingControl(cbB_VFOB_FreqBand, "SelectedIndex", bufData.VfoB, "CbB_FreqBand", 0);
-            TryToBingdingControl(cbB_VFOB_StepFreq, "SelectedIndex", bufData.VfoB, "CbB_StepFreq", 0);
-            TryToBingdingControl(tB_VFOB_OffsetFreq, "Text", bufData.VfoB, "TB_OffsetFreq", "0.0000");
+            TryToBindingControl(cbB_VFOB_Encrypt, "SelectedIndex", bufData.VfoB, "CbB_Encrypt", 0);
+            TryToBindingControl(cbB_VFOB_RxModulation, "SelectedIndex", bufData.VfoB, "CbB_RxModulation", 0);
+            TryToBindingControl(cbB_VFOB_FreqBand, "SelectedIndex", bufData.VfoB, "CbB_FreqBand", 0);
+            TryToBindingControl(cbB_VFOB_StepFreq, "SelectedIndex", bufData.VfoB, "CbB_StepFreq", 0);
+            TryToBindingControl(tB_VFOB_OffsetFreq, "Text", bufData.VfoB, "TB_OffsetFreq", "0.0000");
             tB_VFO_RxFreq_Enter(tB_VFOB_RxFreq, null);
             tB_VFO_RxFreq_Leave(tB_VFOB_RxFreq, null);
             #endregion
@@ -151,7 +151,7 @@ namespace DRAVERIX.View
         /// <param name="dataSource">数据源</param>
         /// <param name="dataMember">数源属性名</param>
         /// <param name="defaultVal">默认值</param>
-        private void TryToBingdingControl(Control c, String propertyName, Object dataSource, String dataMember, Object defaultVal)
+        private void TryToBindingControl(Control c, String propertyName, Object dataSource, String dataMember, Object defaultVal)
         {
             // Clearing first lets LoadData run again on the same controls, since WinForms throws
             // when a second binding is added to a property that is already bound.
